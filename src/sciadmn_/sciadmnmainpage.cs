@@ -17,10 +17,9 @@ namespace sciadmn_
 
         public IControl GetControl(string sControlID)
         {
-            IControl oControl = default(IControl);
             try
             {
-                return oControl;
+                return null;
 
             }
             catch (Exception ex)
@@ -32,11 +31,9 @@ namespace sciadmn_
 
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
-            string sDataItemValue = "";
-
             try
             {
-                return sDataItemValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -76,11 +73,9 @@ namespace sciadmn_
         public IGlobalVariable GetVariable(string sVariable)
         {
 
-            IGlobalVariable oGlobalVariable = default(IGlobalVariable);
-
             try
             {
-                return oGlobalVariable;
+                return null;
 
             }
             catch (Exception ex)
@@ -107,11 +102,9 @@ namespace sciadmn_
 
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
         {
-            long nNoOfInstances = 1;
-
             try
             {
-                return nNoOfInstances;
+                return 1;
 
             }
             catch (Exception ex)
@@ -203,11 +196,9 @@ namespace sciadmn_
 
         public string GetDisplayURL(string sTabName)
         {
-            string sURL = "";
-
             try
             {
-                return sURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -231,11 +222,9 @@ namespace sciadmn_
 
         public object GetContextValue(string sContextName)
         {
-            object sContextValue = true;
-
             try
             {
-                return sContextValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -454,11 +443,9 @@ namespace sciadmn_
 
         public IControl GetControl_Start(ref System.Collections.Hashtable htContextItems, ref string sControlID)
         {
-            IControl oControl = default(IControl);
-
             try
             {
-                return oControl;
+                return null;
 
             }
             catch (Exception ex)
@@ -470,11 +457,9 @@ namespace sciadmn_
 
         public IControl GetControl_End(ref System.Collections.Hashtable htContextItems, ref string sControlID)
         {
-            IControl oControl = default(IControl);
-
             try
             {
-                return oControl;
+                return null;
 
             }
             catch (Exception ex)
@@ -486,11 +471,9 @@ namespace sciadmn_
 
         public IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref string sControlID, ref System.Exception exx)
         {
-            IControl oControl = default(IControl);
-
             try
             {
-                return oControl;
+                return null;
 
             }
             catch (Exception ex)
@@ -502,11 +485,9 @@ namespace sciadmn_
 
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
         {
-            string sDataItemValue = "";
-
             try
             {
-                return sDataItemValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -518,11 +499,9 @@ namespace sciadmn_
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
         {
-            string sDataItemValue = "";
-
             try
             {
-                return sDataItemValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -535,11 +514,9 @@ namespace sciadmn_
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems, ref System.Exception exx)
         {
 
-            string sDataItemValue = "";
-
             try
             {
-                return sDataItemValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -551,11 +528,9 @@ namespace sciadmn_
 
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
         {
-            long nNoOfInstances = 1;
-
             try
             {
-                return nNoOfInstances;
+                return 1;
 
             }
             catch (Exception ex)
@@ -567,11 +542,9 @@ namespace sciadmn_
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
         {
-            long nNoOfInstances = 1;
-
             try
             {
-                return nNoOfInstances;
+                return 1;
 
             }
             catch (Exception ex)
@@ -583,11 +556,9 @@ namespace sciadmn_
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems, ref System.Exception exx)
         {
-            long nNoOfInstances = 1;
-
             try
             {
-                return nNoOfInstances;
+                return 1;
 
             }
             catch (Exception ex)
@@ -639,11 +610,9 @@ namespace sciadmn_
 
         public IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Hashtable htContextItems)
         {
-            IGlobalVariable oGlobalVariable = default(IGlobalVariable);
-
             try
             {
-                return oGlobalVariable;
+                return null;
 
             }
             catch (Exception ex)
@@ -958,11 +927,9 @@ namespace sciadmn_
 
         public object GetContextValue_Start(ref string sContextName, ref System.Collections.Hashtable htContextItems)
         {
-            object sContextValue = null;
-
             try
             {
-                return sContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -973,11 +940,9 @@ namespace sciadmn_
 
         public object GetContextValue_End(ref string sContextName, ref System.Collections.Hashtable htContextItems)
         {
-            object sContextValue = null;
-
             try
             {
-                return sContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -988,11 +953,9 @@ namespace sciadmn_
 
         public object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
         {
-            object sContextValue = null;
-
             try
             {
-                return sContextValue;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1121,11 +1084,9 @@ namespace sciadmn_
 
         public string GetDisplayURL_Start(ref string sTabName)
         {
-            string sURL = "";
-
             try
             {
-                return sURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1136,11 +1097,9 @@ namespace sciadmn_
 
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string sURL = "";
-
             try
             {
-                return sURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1151,11 +1110,9 @@ namespace sciadmn_
 
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref System.Exception ex)
         {
-            string sURL = "";
-
             try
             {
-                return sURL;
+                return "";
             }
             catch (Exception ex1)
             {
@@ -1210,7 +1167,7 @@ namespace sciadmn_
             try
             {
                 ISessionManager _ISMgr = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage _iMsg = (IMessage)_ISMgr.GetMessageObject();
+                IMessage _iMsg = _ISMgr.GetMessageObject();
                 _iMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)

@@ -347,7 +347,7 @@ namespace sciconfig_
             {
                 try
                 {
-                    return (long)1;
+                    return 1;
                 }
                 catch (Exception e)
                 {
@@ -361,7 +361,7 @@ namespace sciconfig_
                 try
                 {
 
-                    return (long)1;
+                    return 1;
                 }
                 catch (Exception exx)
                 {
@@ -376,7 +376,7 @@ namespace sciconfig_
                 try
                 {
 
-                    return (long)1;
+                    return 1;
                 }
                 catch (Exception exx)
                 {
@@ -391,7 +391,7 @@ namespace sciconfig_
                 // This function is called only when the GetDataItemInstances or GetDataItemInstances_* fails
                 try
                 {
-                    return (long)1;
+                    return 1;
                 }
                 catch (Exception exx1)
                 {

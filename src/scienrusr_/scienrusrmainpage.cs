@@ -28,8 +28,7 @@ namespace scienrusr_
         {
             try
             {
-                IControl object1 = null;
-                return object1;
+                return null;
             }
             catch (System.Exception exc)
             {
@@ -60,8 +59,7 @@ namespace scienrusr_
             try
             {
 
-                string result = "";
-                return result;
+                return "";
 
             }
             catch (System.Exception exc)
@@ -147,8 +145,7 @@ namespace scienrusr_
         {
             try
             {
-                IGlobalVariable object1 = null;
-                return object1;
+                return null;
 
             }
             catch (System.Exception exc)
@@ -186,8 +183,7 @@ namespace scienrusr_
             sTargetURL = "";
             try
             {
-                bool result = true;
-                return result;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -212,8 +208,7 @@ namespace scienrusr_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (System.Exception exc)
             {
@@ -232,10 +227,7 @@ namespace scienrusr_
         {
             try
             {
-                bool isExecuted;
-                isExecuted = true;
-
-                return isExecuted;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -254,10 +246,7 @@ namespace scienrusr_
         {
             try
             {
-                bool isExecuted;
-                isExecuted = true;
-
-                return isExecuted;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -276,10 +265,7 @@ namespace scienrusr_
         {
             try
             {
-                bool isExecuted;
-                isExecuted = true;
-
-                return isExecuted;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -424,8 +410,7 @@ namespace scienrusr_
         {
             try
             {
-                object contextValue = true;
-                return contextValue;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -732,8 +717,7 @@ namespace scienrusr_
         {
             try
             {
-                IControl object1 = null;
-                return object1;
+                return null;
             }
             catch (System.Exception exc)
             {
@@ -754,8 +738,7 @@ namespace scienrusr_
         {
             try
             {
-                IControl object1 = null;
-                return object1;
+                return null;
             }
             catch (System.Exception exc)
             {
@@ -776,8 +759,7 @@ namespace scienrusr_
         {
             try
             {
-                IControl object1 = null;
-                return object1;
+                return null;
             }
             catch (System.Exception exc)
             {
@@ -798,8 +780,7 @@ namespace scienrusr_
         {
             try
             {
-                string result = "";
-                return result;
+                return "";
 
             }
             catch (System.Exception exc)
@@ -821,8 +802,7 @@ namespace scienrusr_
         {
             try
             {
-                string result = "";
-                return result;
+                return "";
 
             }
             catch (System.Exception exc)
@@ -844,8 +824,7 @@ namespace scienrusr_
         {
             try
             {
-                string result = "";
-                return result;
+                return "";
             }
             catch (System.Exception exc)
             {
@@ -866,8 +845,7 @@ namespace scienrusr_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (System.Exception exc)
             {
@@ -888,9 +866,7 @@ namespace scienrusr_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (System.Exception exc)
             {
@@ -911,8 +887,7 @@ namespace scienrusr_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (System.Exception exc)
             {
@@ -993,8 +968,7 @@ namespace scienrusr_
         {
             try
             {
-                IGlobalVariable object1 = null;
-                return object1;
+                return null;
             }
             catch (System.Exception exc)
             {
@@ -1227,10 +1201,7 @@ namespace scienrusr_
         {
             try
             {
-                bool isExecuted;
-                isExecuted = true;
-
-                return isExecuted;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -1251,10 +1222,7 @@ namespace scienrusr_
         {
             try
             {
-                bool isExecuted;
-                isExecuted = true;
-
-                return isExecuted;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -1275,10 +1243,7 @@ namespace scienrusr_
         {
             try
             {
-                bool isExecuted;
-                isExecuted = true;
-
-                return isExecuted;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -1299,10 +1264,7 @@ namespace scienrusr_
         {
             try
             {
-                bool isExecuted;
-                isExecuted = true;
-
-                return isExecuted;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -1323,9 +1285,7 @@ namespace scienrusr_
         {
             try
             {
-                bool isExecuted;
-                isExecuted = true;
-                return isExecuted;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -1346,10 +1306,7 @@ namespace scienrusr_
         {
             try
             {
-                bool isExecuted;
-                isExecuted = true;
-
-                return isExecuted;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -1370,10 +1327,7 @@ namespace scienrusr_
         {
             try
             {
-                bool isExecuted;
-                isExecuted = true;
-
-                return isExecuted;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -1394,10 +1348,7 @@ namespace scienrusr_
         {
             try
             {
-                bool isExecuted;
-                isExecuted = true;
-
-                return isExecuted;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -1418,9 +1369,7 @@ namespace scienrusr_
         {
             try
             {
-                bool isExecuted;
-                isExecuted = true;
-                return isExecuted;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -1441,10 +1390,7 @@ namespace scienrusr_
         {
             try
             {
-                bool isExecuted;
-                isExecuted = true;
-
-                return isExecuted;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -1465,10 +1411,7 @@ namespace scienrusr_
         {
             try
             {
-                bool isExecuted;
-                isExecuted = true;
-
-                return isExecuted;
+                return true;
             }
             catch (System.Exception exc)
             {
@@ -1489,8 +1432,7 @@ namespace scienrusr_
         {
             try
             {
-                object contextValue = null;
-                return contextValue;
+                return null;
             }
             catch (System.Exception exc)
             {
@@ -1511,8 +1453,7 @@ namespace scienrusr_
         {
             try
             {
-                object contextValue = null;
-                return contextValue;
+                return null;
             }
             catch (System.Exception exc)
             {
@@ -1533,8 +1474,7 @@ namespace scienrusr_
         {
             try
             {
-                object contextValue = null;
-                return contextValue;
+                return null;
             }
             catch (System.Exception exc)
             {

@@ -24,7 +24,7 @@ namespace sciusrhlp_
 		{
 			try
 			{
-				return (IControl)(null);
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -74,7 +74,7 @@ namespace sciusrhlp_
 		{
 			 try
 			{
-				return (IGlobalVariable)(null);
+				return null;
 			 }
 			catch(Exception ex)
 			{
@@ -399,7 +399,7 @@ namespace sciusrhlp_
 		{
 			try
 			{
-				return (IControl)(null);
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -412,7 +412,7 @@ namespace sciusrhlp_
 		{
 			try
 			{
-				return (IControl)(null);
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -425,7 +425,7 @@ namespace sciusrhlp_
 		{
 			try
 			{
-				return (IControl)(null);
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -552,7 +552,7 @@ namespace sciusrhlp_
 		{
 			 try
 			{
-				return (IGlobalVariable)(null);
+				return null;
 			 }
 			catch(Exception ex)
 			{
