@@ -1532,9 +1532,9 @@ namespace raltatix
                 // To fill messages.
                 // The format of the Error Details will be
                 // <ClassName> : <Sub/Function>(<All parameters along with the method Name> <ILBO0001> Class Literal not set to the instance
-                ISessionManager oSessionManager1 = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage oiMessage1 = oSessionManager1.GetMessageObject();
-                oiMessage1.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager oSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage oMessage = oSessionManager.GetMessageObject();
+                oMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
                 //NOTE: Here MessgaeNumber is set to 5. If this IL interface is linked/called by other IL interface then declare Public Property and use the XRef Message and link it to the local reference
             }
             catch (Exception)

@@ -1076,7 +1076,7 @@ namespace sciusrhlp_
 					IMessage msg =ISM.GetMessageObject();
 					msg.AddMessage(sErrNumber, sErrMessage, sMethod,string.Empty,"5");
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{
 			}
 			
